@@ -38,15 +38,13 @@ namespace ProjetCsharpBTS.Tests
             form.Dispose();
         }
 
-        private static object Executer(string requete, params object[] valeurs)
+        private static object Executer(string requete)
         {
             using (MySqlConnection conn = new MySqlConnection(connString))
             {
                 conn.Open();
                 MySqlCommand cmd = conn.CreateCommand();
                 cmd.CommandText = requete;
-                for (int i = 0; i < valeurs.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, valeurs[i]);
                 return cmd.ExecuteScalar();
             }
         }
@@ -130,14 +128,19 @@ namespace ProjetCsharpBTS.Tests
             Executer("INSERT INTO technicien(nomTech,prenomTech,niveauIntervTech,formationTech,competenceTech,adresse,dateEmbauche,matriculeTech) VALUES ('Petit','Noe','1','BTS','Reseau','3 rue C','05/06/2019','T001'), ('Robert','Lea','2','Licence','Systeme','4 rue D','07/08/2018','T002')");
         }
 
+        private void AjouterComptes()
+        {
+            AjouterPersonnels();
+            AjouterTechniciens();
+            Executer("INSERT INTO responsable(nomResp,matResp) VALUES ('Durand','R001')");
+        }
+
         [TestCase("selectPERS", "Utilisateur")]
         [TestCase("selectTECH", "Technicien")]
         [TestCase("selectRESP", "Responsable")]
         public void ConnexionOuvreLOngletDuRole(string role, string onglet)
         {
-            AjouterPersonnels();
-            AjouterTechniciens();
-            Executer("INSERT INTO responsable(nomResp,matResp) VALUES ('Durand','R001')");
+            AjouterComptes();
             Dictionary<string, string[]> comptes = new Dictionary<string, string[]>
             {
                 { "selectPERS", new[] { "Bernard", "P002" } },
@@ -159,9 +162,7 @@ namespace ProjetCsharpBTS.Tests
         [TestCase("selectRESP", "Durand")]
         public void ConnexionAvecMauvaisMotDePasseNOuvreRien(string role, string nom)
         {
-            AjouterPersonnels();
-            AjouterTechniciens();
-            Executer("INSERT INTO responsable(nomResp,matResp) VALUES ('Durand','R001')");
+            AjouterComptes();
             Saisir("textBoxIdentifiant", nom);
             Saisir("textBoxMdp", "P002");
             Cocher(role);
