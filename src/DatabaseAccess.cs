@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 
@@ -9,7 +10,7 @@ namespace ProjetCsharpBTS
     {
         public static List<personnel> selectPersonnel()
         {
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             System.Collections.Generic.List<personnel> liste = new System.Collections.Generic.List<personnel>();
@@ -25,7 +26,7 @@ namespace ProjetCsharpBTS
         }
         public static List<ticketIncident> selectTicket()
         {
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             System.Collections.Generic.List<ticketIncident> liste = new System.Collections.Generic.List<ticketIncident>();
@@ -41,7 +42,7 @@ namespace ProjetCsharpBTS
         }
         public static List<Technicien> selectTechniciens()
         {
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             List<Technicien> liste = new List<Technicien>();
@@ -57,7 +58,7 @@ namespace ProjetCsharpBTS
         }
         public static List<materiel> selectMateriel()
         {
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             List<materiel> liste = new List<materiel>();
@@ -74,7 +75,7 @@ namespace ProjetCsharpBTS
         public static bool connectionUtilisateur(string nom, string mdp)
         {
             ///requete qui permet de connecter l'utilisateur
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -98,7 +99,7 @@ namespace ProjetCsharpBTS
         {
 
             ///requete qui permet de connecter le technicien
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -122,7 +123,7 @@ namespace ProjetCsharpBTS
         public static bool connectionResponsable(string nom, string mdp)
         {
             ///requete qui permet de connecter le responsable
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -144,7 +145,7 @@ namespace ProjetCsharpBTS
         public static void ajouterPersonnel(personnel unPersonnel)
         {
             /// requete qui permet l'ajout des personnels
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
 
@@ -164,7 +165,7 @@ namespace ProjetCsharpBTS
         public static void updatePersonnel(string nom,string adresse, string matriculePers, int id)
         {
             ///requete qui permet de mettre a jour un personnel
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -180,7 +181,7 @@ namespace ProjetCsharpBTS
         public static void deletePers(int id)
         {
             ///requete qui permet de suprimer un personnel
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -192,7 +193,7 @@ namespace ProjetCsharpBTS
         public static void deleteTech(int id)
         {
             ///requete qui permet de suprimer un technicien
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -204,7 +205,7 @@ namespace ProjetCsharpBTS
         public static void ajoutTech(Technicien unTechnicien)
         {
             ///requete qui permet l'ajout d'un technicien
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -223,7 +224,7 @@ namespace ProjetCsharpBTS
         public static void updateTech(string nom,string niveauIntervTech,string formationTech,string competenceTech,string adresse,string matriculePers,int id)
         {
             ///requete qui permet de mettre a jour un technicien
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -241,7 +242,7 @@ namespace ProjetCsharpBTS
         public static void ajouteTicket(ticketIncident unTicket)
         {
             ///requete qui permet l'ajout d'un ticket
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -255,7 +256,7 @@ namespace ProjetCsharpBTS
         public static void updateTicket(string etat,int id)
         {
             ///requete qui permet un update sur un ticket
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -268,7 +269,7 @@ namespace ProjetCsharpBTS
         public static void deleteTicket(int id)
         {
             ///requete qui permet de suprimer un ticket
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -280,7 +281,7 @@ namespace ProjetCsharpBTS
         public static void ajoutMateriel(materiel unMateriel)
         {
             ///requete qui permet l'ajout d'un materiel
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
@@ -296,7 +297,7 @@ namespace ProjetCsharpBTS
         public static void deleteMateriel(int id)
         {
             ///requete qui permet de suprimer un materiel
-            string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+            string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
