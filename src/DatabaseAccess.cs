@@ -11,7 +11,7 @@ namespace ProjetCsharpBTS
         public static List<personnel> selectPersonnel()
         {
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             System.Collections.Generic.List<personnel> liste = new System.Collections.Generic.List<personnel>();
             MySqlCommand cmd = conn.CreateCommand();
@@ -27,7 +27,7 @@ namespace ProjetCsharpBTS
         public static List<ticketIncident> selectTicket()
         {
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             System.Collections.Generic.List<ticketIncident> liste = new System.Collections.Generic.List<ticketIncident>();
             MySqlCommand cmd = conn.CreateCommand();
@@ -43,7 +43,7 @@ namespace ProjetCsharpBTS
         public static List<Technicien> selectTechniciens()
         {
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             List<Technicien> liste = new List<Technicien>();
             MySqlCommand cmd = conn.CreateCommand();
@@ -59,7 +59,7 @@ namespace ProjetCsharpBTS
         public static List<materiel> selectMateriel()
         {
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             List<materiel> liste = new List<materiel>();
             MySqlCommand cmd = conn.CreateCommand();
@@ -76,7 +76,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet de connecter l'utilisateur
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "SELECT COUNT(*) FROM personnel WHERE nomPers = @nomPers AND matriculePers = @matriculePers";
@@ -100,7 +100,7 @@ namespace ProjetCsharpBTS
 
             ///requete qui permet de connecter le technicien
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "SELECT COUNT(*) FROM technicien WHERE nomTech = @nomTech AND matriculeTech = @matriculeTech";
@@ -124,7 +124,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet de connecter le responsable
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "SELECT nomResp,matResp FROM responsable WHERE nomResp = @nomResp AND matResp = @matResp";
@@ -146,7 +146,7 @@ namespace ProjetCsharpBTS
         {
             /// requete qui permet l'ajout des personnels
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
 
             
@@ -166,7 +166,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet de mettre a jour un personnel
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "UPDATE personnel SET nomPers = @nomPers ,adresse = @adresse, matriculePers = @matriculePers WHERE idMembre=@id  ";
@@ -182,7 +182,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet de suprimer un personnel
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "DELETE FROM personnel WHERE idMembre = @nomPers";
@@ -194,7 +194,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet de suprimer un technicien
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "DELETE FROM technicien WHERE idTech = @prenomTech";
@@ -206,7 +206,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet l'ajout d'un technicien
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "INSERT INTO technicien(nomTech,prenomTech,niveauIntervTech,formationTech,competenceTech,adresse,dateEmbauche,matriculeTech) VALUES (@nomTech, @prenomTech , @niveauIntervTech, @formationTech , @competenceTech , @adresse, @dateEmbauche,@matriculeTech)";
@@ -225,7 +225,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet de mettre a jour un technicien
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "UPDATE technicien SET nomTech = @nomTech, niveauIntervTech = @niveauIntervTech, formationTech = @formationTech , competenceTech = @competenceTech , adresse  = @adresse , matriculeTech=@matriculeTech WHERE idTech=@id ";
@@ -243,7 +243,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet l'ajout d'un ticket
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "INSERT INTO ticketincident(problemeIncident,materielConcern,niveauUrgence) VALUES (@problemeIncident, @materielConcern, @niveauUrgence)";
@@ -257,7 +257,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet un update sur un ticket
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "UPDATE ticketincident SET etat=@etat WHERE idTicket=@id";
@@ -270,7 +270,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet de suprimer un ticket
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "DELETE FROM ticketincident where idTicket = @ticket";
@@ -282,7 +282,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet l'ajout d'un materiel
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "INSERT INTO materiels (processeur,memoire,disque,logicielInstaller,nomMateriel) VALUES (@processeur,@memoire, @disque, @logicielInstaller, @nomMateriel)";
@@ -298,7 +298,7 @@ namespace ProjetCsharpBTS
         {
             ///requete qui permet de suprimer un materiel
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
-            MySqlConnection conn = new MySqlConnection(connString);
+            using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "DELETE FROM materiels where idMateriel = @processeur";
