@@ -19,7 +19,7 @@ namespace ProjetCsharpBTS
             MySqlDataReader res = cmd.ExecuteReader();
             while (res.Read())
             {
-                liste.Add(new personnel(Convert.ToInt16(res["idMembre"]), Convert.ToString(res["matriculePers"]), Convert.ToString(res["NomPers"]), Convert.ToString(res["prenomPerso"]), Convert.ToString(res["dateEmbauche"]), Convert.ToString(res["adresse"])));
+                liste.Add(new personnel(Convert.ToInt32(res["idMembre"]), Convert.ToString(res["matriculePers"]), Convert.ToString(res["NomPers"]), Convert.ToString(res["prenomPerso"]), Convert.ToString(res["dateEmbauche"]), Convert.ToString(res["adresse"])));
             }
             conn.Close();
             return liste;
@@ -35,7 +35,7 @@ namespace ProjetCsharpBTS
             MySqlDataReader res = cmd.ExecuteReader();
             while (res.Read())
             {
-                liste.Add(new ticketIncident(Convert.ToInt16(res["idTicket"]), Convert.ToString(res["problemeIncident"]), Convert.ToString(res["materielConcern"]), Convert.ToInt16(res["niveauUrgence"]), Convert.ToString(res["etat"])));
+                liste.Add(new ticketIncident(Convert.ToInt32(res["idTicket"]), Convert.ToString(res["problemeIncident"]), Convert.ToString(res["materielConcern"]), Convert.ToInt32(res["niveauUrgence"]), Convert.ToString(res["etat"])));
             }
             conn.Close();
             return liste;
@@ -51,7 +51,7 @@ namespace ProjetCsharpBTS
             MySqlDataReader res = cmd.ExecuteReader();
             while (res.Read())
             {
-                liste.Add(new Technicien(Convert.ToInt16(res["idTech"]), Convert.ToString(res["nomTech"]), Convert.ToString(res["prenomTech"]), Convert.ToString(res["niveauIntervTech"]), Convert.ToString(res["formationTech"]), Convert.ToString(res["competenceTech"]), Convert.ToString(res["adresse"]), Convert.ToString(res["dateEmbauche"])));
+                liste.Add(new Technicien(Convert.ToInt32(res["idTech"]), Convert.ToString(res["nomTech"]), Convert.ToString(res["prenomTech"]), Convert.ToString(res["niveauIntervTech"]), Convert.ToString(res["formationTech"]), Convert.ToString(res["competenceTech"]), Convert.ToString(res["adresse"]), Convert.ToString(res["dateEmbauche"])));
             }
             conn.Close();
             return liste;
@@ -67,7 +67,7 @@ namespace ProjetCsharpBTS
             MySqlDataReader res = cmd.ExecuteReader();
             while (res.Read())
             {
-                liste.Add(new materiel(Convert.ToInt16(res["idMateriel"]), Convert.ToString(res["processeur"]), Convert.ToString(res["memoire"]), Convert.ToString(res["disque"]), Convert.ToString(res["logicielInstaller"]),Convert.ToString(res["nomMateriel"])));
+                liste.Add(new materiel(Convert.ToInt32(res["idMateriel"]), Convert.ToString(res["processeur"]), Convert.ToString(res["memoire"]), Convert.ToString(res["disque"]), Convert.ToString(res["logicielInstaller"]),Convert.ToString(res["nomMateriel"])));
             }
             conn.Close();
             return liste;
