@@ -151,7 +151,10 @@ namespace ProjetCsharpBTS {
         }
 
         private void BtEnvoyerTicket_Click(object sender, EventArgs e) {
-            int niveau = Convert.ToInt32(NiveauUrgence.Text);
+            if (!int.TryParse(NiveauUrgence.Text, out int niveau)) {
+                MessageBox.Show("Niveau d'urgence incorrect", "Erreur ticket");
+                return;
+            }
             ticketIncident ticket = new ticketIncident(textPbRencontre.Text, textMateriel.Text,niveau);
             DatabaseAccess.ajouteTicket(ticket);
 
@@ -235,6 +238,7 @@ namespace ProjetCsharpBTS {
           
             DatabaseAccess.deleteMateriel(superMat[listBoxMateriels.SelectedIndex].IdMateriel);
             Actualiser();
+            ActualiserMat();
         }
 
         private void button9_Click(object sender, EventArgs e) {
@@ -279,6 +283,7 @@ namespace ProjetCsharpBTS {
           
             DatabaseAccess.deletePers(lesPersonnels[utilisateurAmodifier.SelectedIndex].IdPers);
             Actualiser();
+            button10_Click(sender, e);
         }
 
         private void button10_Click(object sender, EventArgs e) {
@@ -313,6 +318,7 @@ namespace ProjetCsharpBTS {
 
             DatabaseAccess.deleteTech(lesTech[lbTech.SelectedIndex].IdTech);
             Actualiser();
+            button11_Click(sender, e);
         }    
 
         private void button11_Click(object sender, EventArgs e) {
@@ -328,6 +334,7 @@ namespace ProjetCsharpBTS {
                 return;
             List<ticketIncident> lesTicket = DatabaseAccess.selectTicket();
             DatabaseAccess.deleteTicket(lesTicket[ticketEnCours.SelectedIndex].IdTicket);
+            Actualiser();
         }
 
         private void ActualiserMat() {

@@ -193,7 +193,9 @@ namespace ProjetCsharpBTS.Tests
             Saisir("textMateriel", "PC-04");
             Saisir("NiveauUrgence", "urgent");
 
-            Assert.Throws<FormatException>(() => Cliquer("BtEnvoyerTicket_Click"));
+            Cliquer("BtEnvoyerTicket_Click");
+
+            Assert.That(messages, Is.EqualTo(new[] { "Erreur ticket" }));
             Assert.That(Compter("ticketincident"), Is.EqualTo(0));
         }
 
@@ -237,6 +239,7 @@ namespace ProjetCsharpBTS.Tests
             Cliquer("delTicket_Click");
 
             Assert.That(Executer("SELECT GROUP_CONCAT(problemeIncident) FROM ticketincident"), Is.EqualTo("Ecran noir"));
+            Assert.That(Lignes("ticketEnCours"), Is.EqualTo(new[] { "Le probleme est : Ecran noir sur le matériel : PC-01 Niveau Urgence : 2 etat ticket: " }));
         }
 
         [Test]
@@ -268,6 +271,7 @@ namespace ProjetCsharpBTS.Tests
             Cliquer("button4_Click");
 
             Assert.That(Executer("SELECT GROUP_CONCAT(nomMateriel) FROM materiels"), Is.EqualTo("PC-A"));
+            Assert.That(Lignes("listBoxMateriels"), Is.EqualTo(new[] { "Le nom du materiel : PC-A processeur : i3 memoire : 4 Go disque : 1 To logiciels installés : Aucun" }));
         }
 
         private void RemplirNouveauMembre()
@@ -376,6 +380,7 @@ namespace ProjetCsharpBTS.Tests
             Cliquer("button8_Click");
 
             Assert.That(Executer("SELECT GROUP_CONCAT(nomPers) FROM personnel"), Is.EqualTo("Martin"));
+            Assert.That(Lignes("utilisateurAmodifier"), Is.EqualTo(new[] { "les diffenrents personnels : Martin Luc" }));
         }
 
         [Test]
@@ -388,6 +393,7 @@ namespace ProjetCsharpBTS.Tests
             Cliquer("button7_Click");
 
             Assert.That(Executer("SELECT GROUP_CONCAT(nomTech) FROM technicien"), Is.EqualTo("Petit"));
+            Assert.That(Lignes("lbTech"), Is.EqualTo(new[] { "les diffenrents techniciens : Petit Noe" }));
         }
 
         [Test]
