@@ -5,6 +5,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -18,7 +19,7 @@ namespace ProjetCsharpBTS.Tests
     [TestFixture, Apartment(ApartmentState.STA)]
     public class Form1Tests
     {
-        private const string connString = "Server=localhost;Database=projetbtscsharp;user id=root;password=;";
+        private static readonly string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
         private Form1 form;
         private List<string> messages;
 
