@@ -13,7 +13,7 @@ namespace ProjetCsharpBTS
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
-            System.Collections.Generic.List<personnel> liste = new System.Collections.Generic.List<personnel>();
+            List<personnel> liste = new List<personnel>();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "select * from personnel ";
             MySqlDataReader res = cmd.ExecuteReader();
@@ -29,7 +29,7 @@ namespace ProjetCsharpBTS
             string connString = ConfigurationManager.ConnectionStrings["projetbtscsharp"].ConnectionString;
             using MySqlConnection conn = new MySqlConnection(connString);
             conn.Open();
-            System.Collections.Generic.List<ticketIncident> liste = new System.Collections.Generic.List<ticketIncident>();
+            List<ticketIncident> liste = new List<ticketIncident>();
             MySqlCommand cmd = conn.CreateCommand();
             cmd.CommandText = "select * from ticketincident ";
             MySqlDataReader res = cmd.ExecuteReader();
